@@ -18,15 +18,12 @@ public class Pass_Script : MonoBehaviour
 		for (var i = 0; i < Input.touchCount; ++i )
 			{
 				Touch touch = Input.touches[i];
-				// Each touch overwrites the flag, so with several touches in one frame the last
-				// one decides; a release over the button can be cleared by a later touch.
 				if (touch.phase == TouchPhase.Ended && GetComponent<GUITexture>().HitTest(touch.position))
 				{
 					sphere.GetComponent<Sphere>().pressiPhonePassButton = true;
 					// Restores normal speed so the pass plays out.
 					Time.timeScale = 1;
-
-					
+					break;
 				}
 				else{
 						sphere.GetComponent<Sphere>().pressiPhonePassButton = false;
